@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using Fidelity.VectorExtensions;
 using UnityEngine;
 using Xunit;
 
