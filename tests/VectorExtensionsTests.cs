@@ -72,7 +72,7 @@ namespace Fidelity.VectorExtensions.Tests
                     Assert.Equal(letters.Length == 2 ? typeof(Vector2) : typeof(Vector3), method.ReturnType);
                     var expected = letters.Select(letter => (float)"0XYZ".IndexOf(letter)).ToArray();
                     var result = method.Invoke(null, new[] { receiver });
-                    var actual = result is Vector2 v2 ? new[] { v2.x, v2.y } : new[] { ((Vector3)result).x, ((Vector3)result).y, ((Vector3)result).z };
+                    var actual = result is Vector2 v2 ? new[] { v2.x, v2.y } : result is Vector3 v3 ? new[] { v3.x, v3.y, v3.z } : null;
                     Assert.True(expected.SequenceEqual(actual), $"Swizzle{letters} on {receiver} gave {result}");
                 }
             }
